@@ -24,5 +24,12 @@ namespace NUnitTest
             // Passes only if loan 12 exists.
             Assert.IsNotNull(loanRepository.GetLoanById(12));
         }
+
+        [Test]
+        public void Test_GetLoanById_ShouldReturnNullForUnknownId()
+        {
+            // No loan has id 99.
+            Assert.IsNull(loanRepository.GetLoanById(99));
+        }
     }
 }

@@ -1,0 +1,7 @@
+namespace LoanApplication.Core.Repository
+{
+    public class Loan
+    {
+        public int Id { get; set; }
+    }
+}
